@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class menu : MonoBehaviour {
 
@@ -342,17 +343,59 @@ public partial class menu : MonoBehaviour {
 	void togglersound ()	
 	{
 		soundbool = !soundbool;
-		if (soundbool == true) {
+		if (soundbool == false) {
 			AudioListener.volume = 0;
 			soundoff.enabled = true;
 			soundon.enabled = false;
 		} 
-		if (soundbool == false) {
+		if (soundbool == true) {
 			AudioListener.volume = 1;
 			soundon.enabled = true;
 			soundoff.enabled = false;
 		} 
 
+	}
+
+	void levellock ()
+	{
+		GUITexture[] locks = {lock2, lock3, lock4, lock5, lock6, lock7, lock8, lock9, lock10};
+		for (int i = 0; i < locks.Length; i++)
+			locks[i].enabled = PlayerPrefs.GetInt (GameEnums.gamelevels) < i + 2;
+	}
+
+	void lockstatus (int car)
+	{
+		string[] unlocks = {GameEnums.carunlock1, GameEnums.carunlock2, GameEnums.carunlock3, GameEnums.carunlock4, GameEnums.carunlock5};
+		bool owned = car >= 1 && car <= 5 && PlayerPrefs.GetInt (unlocks [car - 1]) == 1;
+		selected.gameObject.SetActive (owned);
+		select.gameObject.SetActive (!owned);
+	}
+
+	void carselection (int car)
+	{
+		carcount = car;
+	}
+
+	void LevelTween ()
+	{
+		iTween.MoveTo (levelsandlocks.gameObject, iTween.Hash ("x", levelsandlockstweenpos.x + 0.16f - (LevelIndex - 1), "time", 0.1f, "delay", 0.01, "easetype", "spring"));
+		GUITexture[] colors = {levelselectbtn1color, levelselectbtn2color, levelselectbtn3color, levelselectbtn4color, levelselectbtn5color, levelselectbtn6color, levelselectbtn7color, levelselectbtn8color, levelselectbtn9color, levelselectbtn10color};
+		for (int i = 0; i < colors.Length; i++)
+			colors[i].enabled = i == LevelIndex - 1;
+		LevelSelPrev.color = new Vector4 (0.5f, 0.5f, 0.5f, LevelIndex == 1 ? 0.2f : 0.5f);
+		LevelSelNext.color = new Vector4 (0.5f, 0.5f, 0.5f, LevelIndex == 10 ? 0.2f : 0.5f);
+	}
+
+	IEnumerator NoMoney ()
+	{
+		yield return new WaitForSeconds (2);
+		notenoufghmoney.enabled = false;
+	}
+
+	void Ad_LvlCmplt_RunAction ()
+	{
+		if (PlayerPrefs.GetString ("NoAds") != "true")
+			DaldaLorAdsManager.Instance.ShowAppodeal ();
 	}
 
 }

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class loading : MonoBehaviour {
+
+	public static string leveltogo;
+
+	void Start () {
+		Application.LoadLevel (leveltogo);
+	}
+}
