@@ -194,6 +194,45 @@ public partial class menu : MonoBehaviour {
 		}
 
 
+	void Start () {
+		mainmenugui = GameObject.Find ("mainmenugui");
+		firstplaybtn = GameObject.Find ("firstplaybtn");
+		levelselectiong = GameObject.Find ("levelselectiong");
+		menuplaybtn = GameObject.Find ("menuplaybtn").guiTexture;
+		settingsbtn = GameObject.Find ("settingsbtn").guiTexture;
+		level1img = GameObject.Find ("level1img").guiTexture;
+		level2img = GameObject.Find ("level2img").guiTexture;
+		level3img = GameObject.Find ("level3img").guiTexture;
+		level4img = GameObject.Find ("level4img").guiTexture;
+		level5img = GameObject.Find ("level5img").guiTexture;
+		level6img = GameObject.Find ("level6img").guiTexture;
+		level7img = GameObject.Find ("level7img").guiTexture;
+		level8img = GameObject.Find ("level8img").guiTexture;
+		level9img = GameObject.Find ("level9img").guiTexture;
+		level10img = GameObject.Find ("level10img").guiTexture;
+		levelback = GameObject.Find ("levelback").guiTexture;
+		lock2 = GameObject.Find ("lock2").guiTexture;
+		lock3 = GameObject.Find ("lock3").guiTexture;
+		lock4 = GameObject.Find ("lock4").guiTexture;
+		lock5 = GameObject.Find ("lock5").guiTexture;
+		lock6 = GameObject.Find ("lock6").guiTexture;
+		lock7 = GameObject.Find ("lock7").guiTexture;
+		lock8 = GameObject.Find ("lock8").guiTexture;
+		lock9 = GameObject.Find ("lock9").guiTexture;
+		lock10 = GameObject.Find ("lock10").guiTexture;
+
+		// a new profile owns car 1 and has level 1 open
+		PlayerPrefs.SetInt (GameEnums.carunlock1, 1);
+		if (PlayerPrefs.GetInt (GameEnums.gamelevels) < 1)
+			PlayerPrefs.SetInt (GameEnums.gamelevels, 1);
+
+		if (Is_CamAtLevelComp)
+			CameFromLevelComp ();
+		if (Is_CamAtUpgrade)
+			CameFromGamePlay ();
+		levellock ();
+	}
+
 	void Update () {
 		
 		if (Is_GameAtMenu)
