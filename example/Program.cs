@@ -74,7 +74,7 @@ public class Program {
 		BuildScene();
 		foreach (string word in args)
 			if (word.Contains("="))
-				Set(word.Substring(0, word.IndexOf('=')), word.Substring(word.IndexOf('=') + 1));
+				Set(word.Split('='));
 		Player.RunFrame(Frame);
 		foreach (string word in args) {
 			float seconds;
@@ -106,7 +106,8 @@ public class Program {
 	}
 
 	// Class.Field=value sets that static field; a bare Key=number sets that PlayerPrefs int
-	static void Set(string name, string value) {
+	static void Set(string[] pair) {
+		string name = pair[0], value = pair[1];
 		int dot = name.LastIndexOf('.');
 		if (dot < 0) {
 			PlayerPrefs.SetInt(name, int.Parse(value));

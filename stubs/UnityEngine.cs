@@ -58,7 +58,6 @@ namespace UnityEngine {
 		public T AddComponent<T>() where T : Component, new() {
 			T component = new T();
 			component.gameObject = this;
-			component.name = name;
 			components.Add(component);
 			if (component is MonoBehaviour) {
 				Player.Call(component, "Awake");
@@ -236,7 +235,6 @@ namespace UnityEngine {
 
 	public static class Screen {
 		public static int width = 1280;
-		public static int height = 800;
 	}
 
 	public static class Debug {
