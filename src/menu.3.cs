@@ -941,7 +941,7 @@ public partial class menu : MonoBehaviour
 			currentClickBtn = select;
 			lockstatus(presentcarvalue);
 			Debug.Log("gameenum value3" +GameEnums.carunlock3  );
-			if (presentcarvalue == 2)
+			if (presentcarvalue == 2 && PlayerPrefs.GetInt(GameEnums.carunlock2)==0)
 			{if(PlayerPrefs.GetInt(GameEnums.TotalScore)>49999)
 				{
 					
@@ -984,7 +984,7 @@ public partial class menu : MonoBehaviour
 				}
 				if(PlayerPrefs.GetInt(GameEnums.carunlock2)==1)
 				{
-					car2coins.enabled =true;
+					car2coins.enabled =false;
 					car3coins.enabled =false;
 					car4coins.enabled =false;
 					car5coins.enabled =false;
@@ -993,7 +993,7 @@ public partial class menu : MonoBehaviour
 
 
 			}
-			if (presentcarvalue == 3)
+			if (presentcarvalue == 3 && PlayerPrefs.GetInt(GameEnums.carunlock3)==0)
 			{
 				if(PlayerPrefs.GetInt(GameEnums.TotalScore)>69999)
 				{
@@ -1034,12 +1034,12 @@ public partial class menu : MonoBehaviour
 				if(PlayerPrefs.GetInt(GameEnums.carunlock3)==1)
 				{
 					car2coins.enabled =false;
-					car3coins.enabled =true;
+					car3coins.enabled =false;
 					car4coins.enabled =false;
 					car5coins.enabled =false;
 				} 
 			}
-			if (presentcarvalue == 4)
+			if (presentcarvalue == 4 && PlayerPrefs.GetInt(GameEnums.carunlock4)==0)
 			{
 				if(PlayerPrefs.GetInt(GameEnums.TotalScore)>149999)
 				{
@@ -1081,11 +1081,11 @@ public partial class menu : MonoBehaviour
 				{
 					car2coins.enabled =false;
 					car3coins.enabled =false;
-					car4coins.enabled =true;
+					car4coins.enabled =false;
 					car5coins.enabled =false;
 				} 
 			}
-			if (presentcarvalue == 5)
+			if (presentcarvalue == 5 && PlayerPrefs.GetInt(GameEnums.carunlock5)==0)
 			{
 				if(PlayerPrefs.GetInt(GameEnums.TotalScore)>199999)
 				{
@@ -1128,7 +1128,7 @@ public partial class menu : MonoBehaviour
 					car2coins.enabled =false;
 					car3coins.enabled =false;
 					car4coins.enabled =false;
-					car5coins.enabled =true;
+					car5coins.enabled =false;
 				} 
 			}
 

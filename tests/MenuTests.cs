@@ -217,12 +217,14 @@ public class MenuTests {
 	// 9
 	[Fact]
 	public void SelectBuysTheShownCarWithCoins() {
-		PlayerPrefs.SetInt(GameEnums.TotalScore, 80000);
+		PlayerPrefs.SetInt(GameEnums.TotalScore, 150000);
 		Program.Click("carbtn3");
 		Program.Click("select");
-		Assert.Equal(10000, PlayerPrefs.GetInt(GameEnums.TotalScore));
+		Assert.Equal(80000, PlayerPrefs.GetInt(GameEnums.TotalScore));
 		Assert.Equal(1, PlayerPrefs.GetInt(GameEnums.carunlock3));
 		Assert.True(Texture("selected").gameObject.activeInHierarchy);
+		Program.Click("select");
+		Assert.Equal(80000, PlayerPrefs.GetInt(GameEnums.TotalScore));
 	}
 
 	// NoMoney
