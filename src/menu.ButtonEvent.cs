@@ -1,6 +1,4 @@
 using UnityEngine;
-using System;
-using System.Xml.Serialization;
 
 public partial class menu : MonoBehaviour
 {

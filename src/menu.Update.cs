@@ -254,7 +254,7 @@ public partial class menu : MonoBehaviour {
 		}
 
 
-		coinstext.text = PlayerPrefs.GetInt (GameEnums.TotalScore.ToString ()).ToString();
+		coinstext.text = PlayerPrefs.GetInt (GameEnums.TotalScore).ToString();
 		coinstext.fontSize = (Screen.width) / 40;
 
 
