@@ -8,7 +8,7 @@ public partial class menu : MonoBehaviour
 		if (mainplaybtn.GetScreenRect().Contains (Input.mousePosition) && Input.GetMouseButtonDown (0)) {				
 			iTween.MoveTo (mainmenugui.gameObject, iTween.Hash ("y", mainmenuguipos.y, "time", 1, "delay", 0.01, "easetype", "spring"));
 			iTween.MoveTo (firstplaybtn.gameObject, iTween.Hash ("y", firstplaydetween.y, "time", 1, "delay", 0.01, "easetype", "spring"));
-			iTween.MoveTo (title.gameObject, iTween.Hash ("x",17.57403, "y",8.57,"z",72.42, "time", 1, "delay", 0, "easetype", "easeInQuint"));
+			iTween.MoveTo (title.gameObject, iTween.Hash ("x",titlepos.x, "y",8.57,"z",72.42, "time", 1, "delay", 0, "easetype", "easeInQuint"));
 
 			
 				mainplaybtn.color = clickColor;

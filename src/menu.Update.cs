@@ -27,8 +27,8 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = false;
 			levelselectbtn9color.enabled = false;
 			levelselectbtn10color.enabled = false;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
-		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
+		LevelSelNext.color = defaultColor;
 			print("Level Tweeing");
 				}
 		
@@ -46,8 +46,8 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = false;
 			levelselectbtn9color.enabled = false;
 			levelselectbtn10color.enabled = false;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
-		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
+		LevelSelNext.color = defaultColor;
 				}
 		
 		if(LevelIndex == 4 )
@@ -64,8 +64,8 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = false;
 			levelselectbtn9color.enabled = false;
 			levelselectbtn10color.enabled = false;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
-		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
+		LevelSelNext.color = defaultColor;
 			}
 		
 		if(LevelIndex == 5 )
@@ -82,8 +82,8 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = false;
 			levelselectbtn9color.enabled = false;
 			levelselectbtn10color.enabled = false;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
-		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
+		LevelSelNext.color = defaultColor;
 			}
 		
 		if(LevelIndex == 6 )
@@ -100,8 +100,8 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = false;
 			levelselectbtn9color.enabled = false;
 			levelselectbtn10color.enabled = false;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
-		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
+		LevelSelNext.color = defaultColor;
 			}
 		
 		if(LevelIndex == 7 )
@@ -118,8 +118,8 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = false;
 			levelselectbtn9color.enabled = false;
 			levelselectbtn10color.enabled = false;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
-		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
+		LevelSelNext.color = defaultColor;
 			}
 		
 		if(LevelIndex == 8 )
@@ -136,8 +136,8 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = true;
 			levelselectbtn9color.enabled = false;
 			levelselectbtn10color.enabled = false;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
-		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
+		LevelSelNext.color = defaultColor;
 			}
 		
 		if(LevelIndex == 9 )
@@ -154,8 +154,8 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = false;
 			levelselectbtn9color.enabled = true;
 			levelselectbtn10color.enabled = false;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
-		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
+		LevelSelNext.color = defaultColor;
 			}
 
 		
@@ -173,7 +173,7 @@ public partial class menu : MonoBehaviour {
 			levelselectbtn8color.enabled = false;
 			levelselectbtn9color.enabled = false;
 			levelselectbtn10color.enabled = true;
-		LevelSelPrev.color = new Vector4(0.5f,0.5f,0.5f,0.5f);
+		LevelSelPrev.color = defaultColor;
 		LevelSelNext.color = new Vector4(0.5f,0.5f,0.5f,0.2f);
 			}
 
