@@ -607,10 +607,6 @@ public partial class menu : MonoBehaviour
 			Debug.Log("helmet5" + PlayerPrefs.GetInt ("Helmet"));
 
 		}
-		if (helmetbtn5.GetScreenRect().Contains(Input.mousePosition) && Input.GetMouseButtonDown(0))
-		{
-
-		}
 		#endregion
 		#region car1btns
 		//CAR BTN 1
