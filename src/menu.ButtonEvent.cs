@@ -869,7 +869,7 @@ public partial class menu : MonoBehaviour
 			selectbool = true;
 				lockstatus(presentcarvalue);
 			carselection(presentcarvalue);
-			Debug.Log("presentvalue at car4==" + presentcarvalue);
+			Debug.Log("presentvalue at car5==" + presentcarvalue);
 			if(PlayerPrefs.GetInt(GameEnums.carunlock5) ==0)
 			{
 				car2coins.enabled =false;
