@@ -8,7 +8,7 @@ using Xunit;
 // the engine stand-in's state is static
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// The menu's jobs, clicked through the example's MENU scene as Start joins it.
+// The menu's screens and buttons, clicked through the example's MENU scene as Start joins it.
 public class MenuTests {
 
 	StringWriter log = new StringWriter();
@@ -50,7 +50,6 @@ public class MenuTests {
 			Assert.Equal(n == level, Texture("levelselectbtn" + n + "color").enabled);
 	}
 
-	// 1
 	[Fact]
 	public void StartGivesANewProfileCar1AndLevel1WithTheOtherLevelsLocked() {
 		PlayerPrefs.SetInt(GameEnums.TotalScore, 1234);
@@ -71,7 +70,6 @@ public class MenuTests {
 			Assert.Equal(n > 4, Texture("lock" + n).enabled);
 	}
 
-	// 2
 	[Fact]
 	public void MainPlayBringsInTheMainMenuAndMovesTheCamera() {
 		Place("mainmenugui").position = new Vector3(0, -0.76f, 0);
@@ -85,7 +83,6 @@ public class MenuTests {
 		Assert.True(Place("Main Camera").position.x > 29);
 	}
 
-	// 3
 	[Fact]
 	public void MenuPlayOpensTheLevelSelectWithAnInterstitialEvery60Seconds() {
 		Program.Click("menuplaybtn");
@@ -113,7 +110,6 @@ public class MenuTests {
 		Assert.Equal(0, Count("Appodeal"));
 	}
 
-	// 4
 	[Fact]
 	public void NextAndTheDotsBrowseTheLevels() {
 		Program.Click("menuplaybtn");
@@ -146,7 +142,6 @@ public class MenuTests {
 		Assert.Equal(0.2f, Texture("LevelSelNext").color.a);
 	}
 
-	// 5
 	[Fact]
 	public void LevelBackReturnsToTheMainMenu() {
 		Program.Click("menuplaybtn");
@@ -156,7 +151,6 @@ public class MenuTests {
 		Assert.Equal(1.17f, Place("levelselectdots").position.y);
 	}
 
-	// 6
 	[Fact]
 	public void SettingsOpenAndCloseAndMoreGamesOpensTheStore() {
 		Program.Click("settingsbtn");
@@ -183,7 +177,6 @@ public class MenuTests {
 		Assert.False(Texture("soundoff").enabled);
 	}
 
-	// 7
 	[Fact]
 	public void AnOpenLevelLeadsToTheGarageAndALockedOneDoesNothing() {
 		PlayerPrefs.SetInt(GameEnums.gamelevels, 3);
@@ -198,7 +191,7 @@ public class MenuTests {
 		Assert.Equal(0.25f, Place("levelselectiong").position.y);
 	}
 
-	// 8, lockstatus
+	// lockstatus
 	[Fact]
 	public void CarButtonsShowSelectedForAnOwnedCarAndPriceForAnother() {
 		PlayerPrefs.SetInt(GameEnums.carunlock4, 1);
@@ -214,7 +207,6 @@ public class MenuTests {
 		Assert.False(Texture("select").gameObject.activeInHierarchy);
 	}
 
-	// 9
 	[Fact]
 	public void SelectBuysTheShownCarWithCoins() {
 		PlayerPrefs.SetInt(GameEnums.TotalScore, 150000);
@@ -244,7 +236,6 @@ public class MenuTests {
 		Assert.False(Texture("notenoufghmoney").enabled);
 	}
 
-	// 10
 	[Fact]
 	public void JerseyButtonsDressTheShownCarsPlayer() {
 		Place("jersey").position = new Vector3(0, -0.72f, 0);
@@ -257,7 +248,6 @@ public class MenuTests {
 		Assert.Equal(4, PlayerPrefs.GetInt("jersey"));
 	}
 
-	// 11
 	[Fact]
 	public void HelmetButtonsDressAllFivePlayers() {
 		Place("helmet").position = new Vector3(0, -0.72f, 0);
@@ -269,7 +259,6 @@ public class MenuTests {
 		Assert.Equal(3, PlayerPrefs.GetInt("Helmet"));
 	}
 
-	// 12
 	[Fact]
 	public void CarListAndCoinPacksTakeTurns() {
 		Place("cars").position = new Vector3(0, -0.72f, 0);
@@ -289,7 +278,6 @@ public class MenuTests {
 		Assert.False(Texture("select").enabled);
 	}
 
-	// 13
 	[Fact]
 	public void GamePlayWithAnOwnedCarLoadsTheSelectedLevel() {
 		PlayerPrefs.SetInt(GameEnums.gamelevels, 2);
@@ -310,7 +298,6 @@ public class MenuTests {
 		Assert.Equal("MENU", Application.loadedLevelName);
 	}
 
-	// 14
 	[Fact]
 	public void UpgradeBackReturnsToTheLevelSelect() {
 		Program.Click("level1img");
@@ -322,7 +309,6 @@ public class MenuTests {
 		Assert.False(Texture("selected").gameObject.activeInHierarchy);
 	}
 
-	// 15
 	[Fact]
 	public void UpgradeCosts5000CoinsOnlyWhileCar2IsShown() {
 		PlayerPrefs.SetInt(GameEnums.TotalScore, 6000);
@@ -335,7 +321,6 @@ public class MenuTests {
 		Assert.Equal(1000, PlayerPrefs.GetInt(GameEnums.TotalScore));
 	}
 
-	// 16
 	[Fact]
 	public void PackButtonsAskTheBillingAndOnlyAPaidAnswerGrants() {
 		List<string> failed = new List<string>();
@@ -357,7 +342,6 @@ public class MenuTests {
 		Assert.Equal(150000, PlayerPrefs.GetInt(GameEnums.TotalScore));
 	}
 
-	// 17
 	[Fact]
 	public void BackFromAFinishedRaceOpensTheLevelSelectAtTheNextLevel() {
 		menu.Is_CamAtLevelComp = true;
@@ -371,7 +355,6 @@ public class MenuTests {
 		Assert.True(Place("Main Camera").position.z > 39);
 	}
 
-	// 18
 	[Fact]
 	public void BackFromARaceToTheGarageShowsTheGarage() {
 		menu.Is_CamAtUpgrade = true;
@@ -381,7 +364,6 @@ public class MenuTests {
 		Assert.Equal(0.87f, Place("gameplayobject").position.x);
 	}
 
-	// 19
 	[Fact]
 	public void EachFrameTheCameraEasesTowardItsPlaceAndTheCoinsAreShown() {
 		Place("levelcammove").position = new Vector3(10, 0, 0);
